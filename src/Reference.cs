@@ -30,6 +30,26 @@ namespace MernisServis.BilesikKutukSorgulaKimlikNoServis {
         YabanciKisiBilgisi = 8,
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://kps.nvi.gov.tr/2021/04/01")]
+    public class BilesikKutukSorgulaKimlikNoSorguKriteri {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> KimlikNo { get; set; }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://kps.nvi.gov.tr/2021/04/01")]
+    public class BilesikKutukBilgileriSonucu {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<BilesikKutukBilgileri> SorguSonucu { get; set; }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://kps.nvi.gov.tr/2021/04/01")]
+    public class BilesikKutukBilgileri {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<CstBilesikKutukServisDoluBilesen> DoluBilesenler { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> KimlikNo { get; set; }
+    }
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://kps.nvi.gov.tr/2021/04/01", ConfigurationName="BilesikKutukSorgulaKimlikNoServis.BilesikKutukSorgulaKimlikNoServis")]
     public interface BilesikKutukSorgulaKimlikNoServis {
