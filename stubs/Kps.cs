@@ -21,7 +21,7 @@ class Kps : BilesikKutukSorgulaKimlikNoServis {
         builder.Services.AddSoapCore();
         builder.Services.AddSingleton<Kps>();
         var app = builder.Build();
-        ((IApplicationBuilder)app).UseSoapEndpoint<Kps>("/kps", new SoapEncoderOptions());
+        app.UseSoapEndpoint<Kps>("/kps", new SoapEncoderOptions());
         app.Run(args[0]);
     }
 }
